@@ -160,8 +160,8 @@ namespace Torrozo.Core.RT.SCCore
         }
 
         /// <summary>
-        /// Takes the key set from the field names of ScPathName, so only settings named there
-        /// become readable or writable.
+        /// Takes the key set from the dotted keys that ScPathName holds, so only settings named
+        /// there become readable or writable.
         /// </summary>
         public void RetrieveAll()
         {
@@ -169,7 +169,7 @@ namespace Torrozo.Core.RT.SCCore
             var fieldNames = typeof(SorterCommon.ScPathName).GetFields();
             foreach (var field in fieldNames)
             {
-                keys.Add(field.Name);
+                keys.Add((string)field.GetValue(null));
             }
             SetKeys(keys);
         }
