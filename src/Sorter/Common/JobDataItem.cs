@@ -138,16 +138,15 @@ namespace Torrozo.Sorter.Common
         }
 
         /// <summary>
-        /// The field name differs from the property, but notifications use the property name
-        /// "AlignAngle". The default of 0 holds even when IsAlign is false.
+        /// The default of 0 holds even when IsAlign is false.
         /// </summary>
-        private double _anlignAngle = 0;
+        private double _alignAngle = 0;
         public double AlignAngle
         {
-            get { return _anlignAngle; }
+            get { return _alignAngle; }
             set
             {
-                _anlignAngle = value;
+                _alignAngle = value;
                 OnPropertyChanged("AlignAngle");
             }
         }
