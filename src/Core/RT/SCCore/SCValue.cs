@@ -166,8 +166,8 @@ namespace Torrozo.Core.RT.SCCore
         public void RetrieveAll()
         {
             var keys = new List<string>();
-            var fieldNames = typeof(SorterCommon.ScPathName).GetFields();
-            foreach (var field in fieldNames)
+            var fields = typeof(SorterCommon.ScPathName).GetFields();
+            foreach (var field in fields)
             {
                 keys.Add((string)field.GetValue(null));
             }
